@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using empower.integrations.Plugins.Configuration;
-using JsonIgnore = Newtonsoft.Json.JsonIgnoreAttribute;
 
 namespace empower.Integrations.Wedia.Configuration
 {
